@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class FrmTotCollDetails : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class Help : System.Windows.Forms.Form
+    {
+    }
+}

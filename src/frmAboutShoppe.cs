@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmAboutShoppe : System.Windows.Forms.Form
+    {
+    }
+}

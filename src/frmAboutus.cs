@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmAboutus : System.Windows.Forms.Form
+    {
+    }
+}

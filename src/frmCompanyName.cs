@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmCompanyName : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmCompanyVouchar : System.Windows.Forms.Form
+    {
+    }
+}

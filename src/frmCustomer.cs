@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmCustomer : System.Windows.Forms.Form
+    {
+    }
+}

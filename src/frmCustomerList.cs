@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmCustomerList : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmCustomerPayment : System.Windows.Forms.Form
+    {
+    }
+}

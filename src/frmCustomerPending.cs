@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmCustomerPending : System.Windows.Forms.Form
+    {
+    }
+}

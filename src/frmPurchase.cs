@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmPurchase : System.Windows.Forms.Form
+    {
+    }
+}

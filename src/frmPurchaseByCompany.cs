@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmPurchaseByCompany : System.Windows.Forms.Form
+    {
+    }
+}

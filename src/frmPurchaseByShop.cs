@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmPurchaseByShop : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmPurchaseReport : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmPurchaseTransaction : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSales : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSalesByCompany : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSalesDetails : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSalesTransaction : System.Windows.Forms.Form
+    {
+    }
+}

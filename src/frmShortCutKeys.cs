@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmShortCutKeys : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmStockReport : System.Windows.Forms.Form
+    {
+    }
+}

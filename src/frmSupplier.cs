@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSupplier : System.Windows.Forms.Form
+    {
+    }
+}

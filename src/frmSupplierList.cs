@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSupplierList : System.Windows.Forms.Form
+    {
+    }
+}

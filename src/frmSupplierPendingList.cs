@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmSupplierPendingList : System.Windows.Forms.Form
+    {
+    }
+}

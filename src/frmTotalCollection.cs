@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmTotalCollection : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmVoucharDetails : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalroTix
+{
+    public class frmVoucharTypes : System.Windows.Forms.Form
+    {
+    }
+}
