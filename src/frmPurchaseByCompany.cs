@@ -1,6 +1,59 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.OleDb;
+
 namespace DalroTix
 {
-    public class frmPurchaseByCompany : System.Windows.Forms.Form
+    public partial class frmPurchaseByCompany : Form
     {
+        dbclass db = new dbclass();
+        OleDbCommand cmd = new OleDbCommand();
+
+        public frmPurchaseByCompany()
+        {
+            InitializeComponent();
+        }
+
+        private void frmPurchaseByCompany_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                cboCompany.DataSource = db.getRecord("select companyname from companyname order by companyname");
+                cboCompany.DisplayMember = "companyname";
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                cmd.Connection = dbclass.OleDbCon;
+                cmd.CommandText = "select transactiondate as \"Date\", suppliercompany as \"Supplier\", voucharname as \"Voucher\", quantity as \"Quantity\", rate as \"Rate\", amount as \"Amount\" from purchase where companyname=? order by transactiondate";
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("@companyname", cboCompany.Text);
+                DataTable dt = new DataTable();
+                new OleDbDataAdapter(cmd).Fill(dt);
+                dgvPurchase.DataSource = dt;
+                dgvPurchase.Columns["Date"].DefaultCellStyle.Format = "dd/MM/yyyy";
+                object total = dt.Compute("sum(Amount)", "");
+                lblTotal.Text = (total is DBNull ? 0 : Convert.ToDecimal(total)).ToString("f2");
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void frmPurchaseByCompany_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
     }
 }
