@@ -1,6 +1,89 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.OleDb;
+
 namespace DalroTix
 {
-    public class frmPurchase : System.Windows.Forms.Form
+    public partial class frmPurchase : Form
     {
+        dbclass db = new dbclass();
+        OleDbCommand cmd = new OleDbCommand();
+
+        public frmPurchase()
+        {
+            InitializeComponent();
+        }
+
+        OleDbCommand Command(string sql, params object[] values)
+        {
+            cmd.Connection = dbclass.OleDbCon;
+            cmd.CommandText = sql;
+            cmd.Parameters.Clear();
+            foreach (object value in values) cmd.Parameters.AddWithValue("@value", value);
+            return cmd;
+        }
+
+        private void frmPurchase_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                cboSupplier.DisplayMember = "suppliercompany";
+                cboSupplier.DataSource = db.getRecord("select suppliercompany from supplier");
+                cboCompany.DisplayMember = "companyname";
+                cboCompany.DataSource = db.getRecord("select companyname from companyname");
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        private void cboCompany_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataTable dt = new DataTable();
+            new OleDbDataAdapter(Command("select voucharname from voucharcompanyname where companyname=?", cboCompany.Text)).Fill(dt);
+            cboVouchar.DisplayMember = "voucharname";
+            cboVouchar.DataSource = dt;
+        }
+
+        private void txtQuantity_TextChanged(object sender, EventArgs e)
+        {
+            decimal quantity, rate;
+            lblAmount.Text = decimal.TryParse(txtQuantity.Text, out quantity) && decimal.TryParse(txtRate.Text, out rate) ? (quantity * rate).ToString("f2") : "";
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cboSupplier.Text == "" || cboCompany.Text == "" || cboVouchar.Text == "" || txtQuantity.Text == "" || txtRate.Text == "")
+                {
+                    MessageBox.Show("Please Enter Proper Value");
+                    return;
+                }
+                int quantity = Convert.ToInt32(txtQuantity.Text);
+                decimal rate = Convert.ToDecimal(txtRate.Text);
+                Command("insert into purchase(suppliercompany,companyname,voucharname,quantity,rate,amount,transactiondate) values(?,?,?,?,?,?,?)",
+                    cboSupplier.Text, cboCompany.Text, cboVouchar.Text, quantity, rate, quantity * rate, datePurchase.Value.Date).ExecuteNonQuery();
+                Command("update supplier set balance=balance+? where suppliercompany=?", quantity * rate, cboSupplier.Text).ExecuteNonQuery();
+                MessageBox.Show("Saved Successfully");
+                txtQuantity.Text = "";
+                txtRate.Text = "";
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        private void txtQuantity_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void frmPurchase_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) this.Close();
+        }
     }
 }
