@@ -15,7 +15,7 @@ namespace DalroTix.Tests
             App.Sql("insert into companyname values ('C9 Net'); insert into voucharcompanyname values ('C9 V10', 'C9 Net', 'T');" +
                 "insert into supplier values (91, 'C9 Shop', 'A', 'B', 'C', '1', 0), (92, 'C9 Refused', 'A', 'B', 'C', '1', 0);" +
                 "insert into customer values (91, 'C9 Buyer', 'A', 'B', '1', 0), (92, 'C9 Payer', 'A', 'B', '1', 1000), (93, 'C9 Over', 'A', 'B', '1', 700);" +
-                "insert into sale (amount, status, creditto) values (600, 'Credit', 'C9 Payer'), (400, 'Credit', 'C9 Payer'), (1000, 'Credit', 'C9 Over');" +
+                "insert into sale (amount, status, creditto) values (600, 'Credit', 'C9 Payer'), (400, 'Credit', 'C9 Payer'), (50, 'Cash', 'C9 Payer'), (1000, 'Credit', 'C9 Over');" +
                 "insert into customerpayment (customername, amount) values ('C9 Over', 300);");
         }
 
@@ -81,6 +81,8 @@ namespace DalroTix.Tests
             App.Find<DateTimeInput>(form, "dateSale").Value = new DateTime(2001, 9, 2);
             Type(form, "txtQuantity", "2");
             Type(form, "txtRate", "10");
+            Pick(form, "cboStatus", "Credit");
+            Pick(form, "cboCustomer", "C9 Buyer");
             Pick(form, "cboStatus", "Cash");
             Assert.False(App.Find<ComboBoxEx>(form, "cboCustomer").Enabled);
             Assert.Equal(new[] { "Saved Successfully" }, Press(form, "btnSave"));
@@ -88,7 +90,6 @@ namespace DalroTix.Tests
             Type(form, "txtRate", "10");
             Assert.Equal("30.00", App.Find<LabelX>(form, "lblAmount").Text);
             Pick(form, "cboStatus", "Credit");
-            Pick(form, "cboCustomer", "C9 Buyer");
             Assert.Equal(new[] { "Saved Successfully" }, Press(form, "btnSave"));
             form.Close();
             Assert.Equal("Cash,,20;Credit,C9 Buyer,30;", Value("select string_agg(status || ',' || coalesce(creditto, '') || ',' || amount || ';', '' order by saleid)" +
