@@ -1,6 +1,57 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+
 namespace DalroTix
 {
-    public class frmCompanyName : System.Windows.Forms.Form
+    public partial class frmCompanyName : Form
     {
+        dbclass db = new dbclass();
+        OleDbCommand cmd = new OleDbCommand();
+
+        public frmCompanyName()
+        {
+            InitializeComponent();
+            cmd.Connection = dbclass.OleDbCon;
+        }
+
+        private void frmCompanyName_Load(object sender, EventArgs e)
+        {
+            FillGrid();
+        }
+
+        void FillGrid()
+        {
+            dataGridView1.DataSource = db.getRecord("select companyname as \"Service Provider\" from companyname");
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string name = txtCompanyName.Text.Trim();
+                if (name.Length == 0) { MessageBox.Show("Please Enter Proper Value"); return; }
+                cmd.CommandText = "insert into companyname(companyname) select ? where not exists (select 1 from companyname where companyname=?)";
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("@companyname", name);
+                cmd.Parameters.AddWithValue("@companyname", name);
+                if (cmd.ExecuteNonQuery() == 0) { MessageBox.Show("Service Provider Already Exists"); return; }
+                MessageBox.Show("Saved Successfully");
+                txtCompanyName.Text = "";
+                txtCompanyName.Focus();
+                FillGrid();
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void frmCompanyName_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) this.Close();
+        }
     }
 }
