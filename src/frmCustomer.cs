@@ -1,6 +1,77 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.OleDb;
+
 namespace DalroTix
 {
-    public class frmCustomer : System.Windows.Forms.Form
+    public partial class frmCustomer : Form
     {
+        dbclass db = new dbclass();
+        OleDbCommand cmd = new OleDbCommand();
+
+        public frmCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void frmCustomer_Load(object sender, EventArgs e)
+        {
+            this.ActiveControl = txtCustomerName;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string name = txtCustomerName.Text.Trim();
+                if (name.Length == 0)
+                {
+                    MessageBox.Show("Please Enter Proper Value");
+                    return;
+                }
+                if (!dbclass.IsNumeric(txtMobile.Text))
+                {
+                    MessageBox.Show("Please Enter Proper Mobile Number");
+                    return;
+                }
+                cmd.Connection = dbclass.OleDbCon;
+                cmd.CommandText = "select customerid from customer where customername=?";
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("@customername", name);
+                DataTable dt = new DataTable();
+                new OleDbDataAdapter(cmd).Fill(dt);
+                if (dt.Rows.Count > 0)
+                {
+                    MessageBox.Show("Customer Already Exists");
+                    return;
+                }
+                cmd.CommandText = "insert into customer(customerid,customername,address,city,mobile,balance) values(?,?,?,?,?,0)";
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("@customerid", db.returnMax("customerid", "customer") + 1);
+                cmd.Parameters.AddWithValue("@customername", name);
+                cmd.Parameters.AddWithValue("@address", txtAddress.Text);
+                cmd.Parameters.AddWithValue("@city", txtCity.Text);
+                cmd.Parameters.AddWithValue("@mobile", txtMobile.Text.Trim());
+                cmd.ExecuteNonQuery();
+                MessageBox.Show("Saved Successfully");
+                txtCustomerName.Text = txtAddress.Text = txtCity.Text = txtMobile.Text = "";
+                txtCustomerName.Focus();
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void frmCustomer_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
     }
 }
