@@ -1,17 +1,38 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Npgsql;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
 namespace DalroTix.Tests
 {
+    static class Setting
+    {
+        /// <summary>
+        /// Runs as the test assembly loads, so the setting points at the test database before any
+        /// test can touch dbclass, whose shared connection reads it once.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void PointAtTheTestDatabase()
+        {
+            Environment.SetEnvironmentVariable("DALROTIX_CONNECTION", App.Server + Environment.UserName + ";Database=dalrotix_test");
+        }
+    }
+
     /// <summary>
     /// The program as the tests use it: a fresh database made from mydb.sql, the setting pointed at
     /// it before dbclass is first touched, and one MainForm, shown with its licence notice hidden
@@ -20,23 +41,16 @@ namespace DalroTix.Tests
     public static class App
     {
         public static readonly MainForm Main;
-        static readonly string Database = "dalrotix_test_" + Process.GetCurrentProcess().Id;
+        public const string Server = "Host=/var/run/postgresql;Pooling=false;Username=";
 
         static App()
         {
-            string server = "Host=/var/run/postgresql;Pooling=false;Username=" + Environment.UserName;
-            Sql(server + ";Database=postgres", "drop database if exists " + Database);
-            Sql(server + ";Database=postgres", "create database " + Database);
-            Sql(server + ";Database=" + Database, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mydb.sql")));
-            Environment.SetEnvironmentVariable("DALROTIX_CONNECTION", server + ";Database=" + Database);
+            Sql(Server + Environment.UserName + ";Database=postgres", "drop database if exists dalrotix_test with (force)");
+            Sql(Server + Environment.UserName + ";Database=postgres", "create database dalrotix_test");
+            Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mydb.sql")));
             Main = new MainForm();
             Main.Controls.Find("licenceManagerControl1", true)[0].Visible = false;
             Main.Show();
-            AppDomain.CurrentDomain.ProcessExit += delegate
-            {
-                dbclass.Close_Connection();
-                Sql(server + ";Database=postgres", "drop database if exists " + Database);
-            };
         }
 
         public static void Sql(string connection, string sql)
