@@ -1,6 +1,21 @@
+using System;
+using System.Windows.Forms;
+
 namespace DalroTix
 {
-    public class Help : System.Windows.Forms.Form
+    public partial class Help : Form
     {
+        public Help()
+        {
+            InitializeComponent();
+        }
+
+        private void Help_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
     }
 }

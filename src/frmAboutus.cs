@@ -1,6 +1,21 @@
+using System;
+using System.Windows.Forms;
+
 namespace DalroTix
 {
-    public class frmAboutus : System.Windows.Forms.Form
+    public partial class frmAboutus : Form
     {
+        public frmAboutus()
+        {
+            InitializeComponent();
+        }
+
+        private void frmAboutus_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
     }
 }

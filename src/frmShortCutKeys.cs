@@ -1,6 +1,21 @@
+using System;
+using System.Windows.Forms;
+
 namespace DalroTix
 {
-    public class frmShortCutKeys : System.Windows.Forms.Form
+    public partial class frmShortCutKeys : Form
     {
+        public frmShortCutKeys()
+        {
+            InitializeComponent();
+        }
+
+        private void frmShortCutKeys_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
     }
 }

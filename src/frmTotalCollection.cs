@@ -1,6 +1,60 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.OleDb;
+
 namespace DalroTix
 {
-    public class frmTotalCollection : System.Windows.Forms.Form
+    public partial class frmTotalCollection : Form
     {
+        OleDbCommand cmd = new OleDbCommand();
+
+        public frmTotalCollection()
+        {
+            InitializeComponent();
+        }
+
+        private void frmTotalCollection_Load(object sender, EventArgs e)
+        {
+            btnShow_Click(sender, e);
+        }
+
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                decimal cash = Sum("select sum(amount) from sale where status='Cash' and transactiondate=?");
+                decimal paid = Sum("select sum(amount) from customerpayment where paymentdate=?");
+                lblCashSale.Text = cash.ToString();
+                lblPayment.Text = paid.ToString();
+                lblTotal.Text = (cash + paid).ToString();
+            }
+            catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        /// <summary>The sum the query gives for the chosen day; no rows count as zero.</summary>
+        decimal Sum(string qrystr)
+        {
+            cmd.Connection = dbclass.OleDbCon;
+            cmd.CommandText = qrystr;
+            cmd.Parameters.Clear();
+            cmd.Parameters.AddWithValue("@date", dateCollection.Value.Date);
+            DataTable dt = new DataTable();
+            new OleDbDataAdapter(cmd).Fill(dt);
+            return dt.Rows[0][0].ToString() == "" ? 0 : Convert.ToDecimal(dt.Rows[0][0]);
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void frmTotalCollection_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
     }
 }
