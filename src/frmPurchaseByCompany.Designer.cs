@@ -20,11 +20,11 @@ namespace DalroTix
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.cboCompany = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnShow = new DevComponents.DotNetBar.ButtonX();
-            this.dgvPurchase = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
             this.lblTotal = new DevComponents.DotNetBar.LabelX();
             this.btnExit = new DevComponents.DotNetBar.ButtonX();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvPurchase)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             this.labelX1.Location = new System.Drawing.Point(12, 12);
             this.labelX1.Name = "labelX1";
@@ -41,14 +41,14 @@ namespace DalroTix
             this.btnShow.TabIndex = 1;
             this.btnShow.Text = "Show";
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
-            this.dgvPurchase.AllowUserToAddRows = false;
-            this.dgvPurchase.AllowUserToDeleteRows = false;
-            this.dgvPurchase.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvPurchase.Location = new System.Drawing.Point(12, 45);
-            this.dgvPurchase.Name = "dgvPurchase";
-            this.dgvPurchase.ReadOnly = true;
-            this.dgvPurchase.Size = new System.Drawing.Size(560, 260);
-            this.dgvPurchase.TabIndex = 2;
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.Location = new System.Drawing.Point(12, 45);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.Size = new System.Drawing.Size(560, 260);
+            this.dataGridView1.TabIndex = 2;
             this.labelX2.Location = new System.Drawing.Point(12, 315);
             this.labelX2.Name = "labelX2";
             this.labelX2.Text = "Total Amount";
@@ -63,7 +63,7 @@ namespace DalroTix
             this.Controls.Add(this.btnExit);
             this.Controls.Add(this.lblTotal);
             this.Controls.Add(this.labelX2);
-            this.Controls.Add(this.dgvPurchase);
+            this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.btnShow);
             this.Controls.Add(this.cboCompany);
             this.Controls.Add(this.labelX1);
@@ -76,7 +76,7 @@ namespace DalroTix
             this.Text = "Purchase By Company";
             this.Load += new System.EventHandler(this.frmPurchaseByCompany_Load);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmPurchaseByCompany_KeyUp);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvPurchase)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -86,7 +86,7 @@ namespace DalroTix
         private DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboCompany;
         private DevComponents.DotNetBar.ButtonX btnShow;
-        private System.Windows.Forms.DataGridView dgvPurchase;
+        private System.Windows.Forms.DataGridView dataGridView1;
         private DevComponents.DotNetBar.LabelX labelX2;
         private DevComponents.DotNetBar.LabelX lblTotal;
         private DevComponents.DotNetBar.ButtonX btnExit;

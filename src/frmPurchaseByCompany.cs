@@ -25,18 +25,24 @@ namespace DalroTix
             catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
         }
 
+        /// <summary>One provider's rows, the provider bound to the ?.</summary>
+        protected virtual string Query
+        {
+            get { return "select transactiondate as \"Date\", suppliercompany as \"Supplier\", voucharname as \"Voucher\", quantity as \"Quantity\", rate as \"Rate\", amount as \"Amount\" from purchase where companyname=? order by transactiondate"; }
+        }
+
         private void btnShow_Click(object sender, EventArgs e)
         {
             try
             {
                 cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = "select transactiondate as \"Date\", suppliercompany as \"Supplier\", voucharname as \"Voucher\", quantity as \"Quantity\", rate as \"Rate\", amount as \"Amount\" from purchase where companyname=? order by transactiondate";
+                cmd.CommandText = Query;
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@companyname", cboCompany.Text);
                 DataTable dt = new DataTable();
                 new OleDbDataAdapter(cmd).Fill(dt);
-                dgvPurchase.DataSource = dt;
-                dgvPurchase.Columns["Date"].DefaultCellStyle.Format = "dd/MM/yyyy";
+                dataGridView1.DataSource = dt;
+                dataGridView1.Columns["Date"].DefaultCellStyle.Format = "dd/MM/yyyy";
                 object total = dt.Compute("sum(Amount)", "");
                 lblTotal.Text = (total is DBNull ? 0 : Convert.ToDecimal(total)).ToString("f2");
             }

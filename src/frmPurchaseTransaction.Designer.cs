@@ -18,7 +18,7 @@ namespace DalroTix
         private void InitializeComponent()
         {
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
-            this.cboSupplier = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cboName = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnShow = new DevComponents.DotNetBar.ButtonX();
             this.dgvTransaction = new System.Windows.Forms.DataGridView();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
@@ -29,13 +29,13 @@ namespace DalroTix
             this.labelX1.Location = new System.Drawing.Point(12, 12);
             this.labelX1.Name = "labelX1";
             this.labelX1.Text = "Supplier";
-            this.cboSupplier.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cboSupplier.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboSupplier.FormattingEnabled = true;
-            this.cboSupplier.Location = new System.Drawing.Point(128, 14);
-            this.cboSupplier.Name = "cboSupplier";
-            this.cboSupplier.Size = new System.Drawing.Size(160, 20);
-            this.cboSupplier.TabIndex = 0;
+            this.cboName.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cboName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboName.FormattingEnabled = true;
+            this.cboName.Location = new System.Drawing.Point(128, 14);
+            this.cboName.Name = "cboName";
+            this.cboName.Size = new System.Drawing.Size(160, 20);
+            this.cboName.TabIndex = 0;
             this.btnShow.Location = new System.Drawing.Point(300, 12);
             this.btnShow.Name = "btnShow";
             this.btnShow.TabIndex = 1;
@@ -65,7 +65,7 @@ namespace DalroTix
             this.Controls.Add(this.labelX2);
             this.Controls.Add(this.dgvTransaction);
             this.Controls.Add(this.btnShow);
-            this.Controls.Add(this.cboSupplier);
+            this.Controls.Add(this.cboName);
             this.Controls.Add(this.labelX1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.KeyPreview = true;
@@ -83,8 +83,8 @@ namespace DalroTix
 
         #endregion
 
-        private DevComponents.DotNetBar.LabelX labelX1;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboSupplier;
+        protected DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cboName;
         private DevComponents.DotNetBar.ButtonX btnShow;
         private System.Windows.Forms.DataGridView dgvTransaction;
         private DevComponents.DotNetBar.LabelX labelX2;

@@ -19,10 +19,22 @@ namespace DalroTix
         {
             try
             {
-                cboSupplier.DataSource = db.getRecord("select suppliercompany from supplier order by suppliercompany");
-                cboSupplier.DisplayMember = "suppliercompany";
+                cboName.DataSource = db.getRecord(Names);
+                cboName.DisplayMember = "name";
             }
             catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
+        }
+
+        /// <summary>The names to choose from.</summary>
+        protected virtual string Names
+        {
+            get { return "select suppliercompany as name from supplier order by suppliercompany"; }
+        }
+
+        /// <summary>The chosen one's bills and payments by date, the name bound to the ?.</summary>
+        protected virtual string Query
+        {
+            get { return "select transactiondate as \"Date\", billamount as \"Bill Amount\", paidamount as \"Paid Amount\" from viewpurchasetransaction where suppliercompany=? order by transactiondate"; }
         }
 
         private void btnShow_Click(object sender, EventArgs e)
@@ -30,9 +42,9 @@ namespace DalroTix
             try
             {
                 cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = "select transactiondate as \"Date\", billamount as \"Bill Amount\", paidamount as \"Paid Amount\" from viewpurchasetransaction where suppliercompany=? order by transactiondate";
+                cmd.CommandText = Query;
                 cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@suppliercompany", cboSupplier.Text);
+                cmd.Parameters.AddWithValue("@name", cboName.Text);
                 DataTable dt = new DataTable();
                 new OleDbDataAdapter(cmd).Fill(dt);
                 dgvTransaction.DataSource = dt;

@@ -86,7 +86,7 @@ namespace DalroTix.Tests
         public void PurchaseByCompanyShowsOneProvidersPurchasesAndTheirTotal()
         {
             frmPurchaseByCompany form = Show<frmPurchaseByCompany>("purchaseByCompanyToolStripMenuItem", "cboCompany", "R11 Tel");
-            Assert.Equal(new[] { "30", "20" }, App.Column(App.Find<DataGridView>(form, "dgvPurchase"), "Quantity"));
+            Assert.Equal(new[] { "30", "20" }, App.Column(App.Find<DataGridView>(form, "dataGridView1"), "Quantity"));
             Assert.Equal("475.00", App.Find<LabelX>(form, "lblTotal").Text);
             form.Close();
         }
@@ -95,7 +95,7 @@ namespace DalroTix.Tests
         public void SalesByCompanyShowsOneProvidersSalesAndTheirTotal()
         {
             frmSalesByCompany form = Show<frmSalesByCompany>("salesByCompanyToolStripMenuItem", "cboCompany", "R11 Tel");
-            Assert.Equal(new[] { "20", "100" }, App.Column(App.Find<DataGridView>(form, "dgvSales"), "Amount"));
+            Assert.Equal(new[] { "20", "100" }, App.Column(App.Find<DataGridView>(form, "dataGridView1"), "Amount"));
             Assert.Equal("120.00", App.Find<LabelX>(form, "lblTotal").Text);
             form.Close();
         }
@@ -103,7 +103,7 @@ namespace DalroTix.Tests
         [Fact]
         public void PurchaseTransactionShowsBillsAndPaymentsByDateAndWhatIsPending()
         {
-            frmPurchaseTransaction form = Show<frmPurchaseTransaction>("purchaseTransactionToolStripMenuItem", "cboSupplier", "R11 Shop");
+            frmPurchaseTransaction form = Show<frmPurchaseTransaction>("purchaseTransactionToolStripMenuItem", "cboName", "R11 Shop");
             DataGridView grid = App.Find<DataGridView>(form, "dgvTransaction");
             Assert.Equal(new[] { "285", "0", "190", "190" }, App.Column(grid, "Bill Amount"));
             Assert.Equal(new[] { "0", "300", "0", "0" }, App.Column(grid, "Paid Amount"));
@@ -115,7 +115,7 @@ namespace DalroTix.Tests
         [Fact]
         public void SalesTransactionShowsCreditSalesAndPaymentsByDateAndWhatIsPending()
         {
-            frmSalesTransaction form = Show<frmSalesTransaction>("salesTransactionToolStripMenuItem", "cboCustomer", "R11 Cust");
+            frmSalesTransaction form = Show<frmSalesTransaction>("salesTransactionToolStripMenuItem", "cboName", "R11 Cust");
             DataGridView grid = App.Find<DataGridView>(form, "dgvTransaction");
             Assert.Equal(new[] { "20", "0", "60" }, App.Column(grid, "Bill Amount"));
             Assert.Equal(new[] { "0", "15", "0" }, App.Column(grid, "Paid Amount"));
