@@ -38,6 +38,16 @@ namespace DalroTix
             }
         }
 
+        /// <summary>A command on the shared connection with each value bound, in order, to the next ? marker.</summary>
+        public OleDbCommand Command(string sql, params object[] values)
+        {
+            cmd = new OleDbCommand();
+            cmd.Connection = OleDbCon;
+            cmd.CommandText = sql;
+            foreach (object value in values) cmd.Parameters.AddWithValue("@value", value);
+            return cmd;
+        }
+
         public int returnMax(string fieldName, string tableName)
         {
             int maxvalue;

@@ -8,20 +8,10 @@ namespace DalroTix
     public partial class frmCustomerPayment : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmCustomerPayment()
         {
             InitializeComponent();
-        }
-
-        OleDbCommand Command(string sql, params object[] values)
-        {
-            cmd.Connection = dbclass.OleDbCon;
-            cmd.CommandText = sql;
-            cmd.Parameters.Clear();
-            foreach (object value in values) cmd.Parameters.AddWithValue("@value", value);
-            return cmd;
         }
 
         private void frmCustomerPayment_Load(object sender, EventArgs e)
@@ -43,7 +33,7 @@ namespace DalroTix
         decimal Pending()
         {
             DataTable dt = new DataTable();
-            new OleDbDataAdapter(Command("select (select coalesce(sum(amount),0) from sale where status='Credit' and creditto=?)" +
+            new OleDbDataAdapter(db.Command("select (select coalesce(sum(amount),0) from sale where status='Credit' and creditto=?)" +
                 " - (select coalesce(sum(amount),0) from customerpayment where customername=?)", cboCustomer.Text, cboCustomer.Text)).Fill(dt);
             return Convert.ToDecimal(dt.Rows[0][0]);
         }
@@ -68,9 +58,9 @@ namespace DalroTix
                     MessageBox.Show("Don't Pay Extra Amount");
                     return;
                 }
-                Command("insert into customerpayment(paymentdate,customername,amount,remark) values(?,?,?,?)",
+                db.Command("insert into customerpayment(paymentdate,customername,amount,remark) values(?,?,?,?)",
                     datePayment.Value.Date, cboCustomer.Text, amount, txtRemark.Text).ExecuteNonQuery();
-                Command("update customer set balance=balance-? where customername=?", amount, cboCustomer.Text).ExecuteNonQuery();
+                db.Command("update customer set balance=balance-? where customername=?", amount, cboCustomer.Text).ExecuteNonQuery();
                 MessageBox.Show("Bill is Paid");
                 txtRemark.Text = "";
                 txtPaidAmount.Text = "";

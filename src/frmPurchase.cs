@@ -8,20 +8,10 @@ namespace DalroTix
     public partial class frmPurchase : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmPurchase()
         {
             InitializeComponent();
-        }
-
-        OleDbCommand Command(string sql, params object[] values)
-        {
-            cmd.Connection = dbclass.OleDbCon;
-            cmd.CommandText = sql;
-            cmd.Parameters.Clear();
-            foreach (object value in values) cmd.Parameters.AddWithValue("@value", value);
-            return cmd;
         }
 
         private void frmPurchase_Load(object sender, EventArgs e)
@@ -39,7 +29,7 @@ namespace DalroTix
         private void cboCompany_SelectedIndexChanged(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            new OleDbDataAdapter(Command("select voucharname from voucharcompanyname where companyname=?", cboCompany.Text)).Fill(dt);
+            new OleDbDataAdapter(db.Command("select voucharname from voucharcompanyname where companyname=?", cboCompany.Text)).Fill(dt);
             cboVouchar.DisplayMember = "voucharname";
             cboVouchar.DataSource = dt;
         }
@@ -61,9 +51,9 @@ namespace DalroTix
                 }
                 int quantity = Convert.ToInt32(txtQuantity.Text);
                 decimal rate = Convert.ToDecimal(txtRate.Text);
-                Command("insert into purchase(suppliercompany,companyname,voucharname,quantity,rate,amount,transactiondate) values(?,?,?,?,?,?,?)",
+                db.Command("insert into purchase(suppliercompany,companyname,voucharname,quantity,rate,amount,transactiondate) values(?,?,?,?,?,?,?)",
                     cboSupplier.Text, cboCompany.Text, cboVouchar.Text, quantity, rate, quantity * rate, datePurchase.Value.Date).ExecuteNonQuery();
-                Command("update supplier set balance=balance+? where suppliercompany=?", quantity * rate, cboSupplier.Text).ExecuteNonQuery();
+                db.Command("update supplier set balance=balance+? where suppliercompany=?", quantity * rate, cboSupplier.Text).ExecuteNonQuery();
                 MessageBox.Show("Saved Successfully");
                 txtQuantity.Text = "";
                 txtRate.Text = "";

@@ -8,20 +8,10 @@ namespace DalroTix
     public partial class frmSales : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmSales()
         {
             InitializeComponent();
-        }
-
-        OleDbCommand Command(string sql, params object[] values)
-        {
-            cmd.Connection = dbclass.OleDbCon;
-            cmd.CommandText = sql;
-            cmd.Parameters.Clear();
-            foreach (object value in values) cmd.Parameters.AddWithValue("@value", value);
-            return cmd;
         }
 
         private void frmSales_Load(object sender, EventArgs e)
@@ -40,7 +30,7 @@ namespace DalroTix
         private void cboCompany_SelectedIndexChanged(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            new OleDbDataAdapter(Command("select voucharname from voucharcompanyname where companyname=?", cboCompany.Text)).Fill(dt);
+            new OleDbDataAdapter(db.Command("select voucharname from voucharcompanyname where companyname=?", cboCompany.Text)).Fill(dt);
             cboVouchar.DisplayMember = "voucharname";
             cboVouchar.DataSource = dt;
         }
@@ -68,11 +58,11 @@ namespace DalroTix
                 }
                 int quantity = Convert.ToInt32(txtQuantity.Text);
                 int rate = Convert.ToInt32(txtRate.Text);
-                Command("insert into sale(companyname,voucharname,quantity,rate,amount,status,creditto,transactiondate) values(?,?,?,?,?,?,?,?)",
+                db.Command("insert into sale(companyname,voucharname,quantity,rate,amount,status,creditto,transactiondate) values(?,?,?,?,?,?,?,?)",
                     cboCompany.Text, cboVouchar.Text, quantity, rate, quantity * rate, cboStatus.Text, credit ? cboCustomer.Text : "", dateSale.Value.Date).ExecuteNonQuery();
                 if (credit)
                 {
-                    Command("update customer set balance=balance+? where customername=?", quantity * rate, cboCustomer.Text).ExecuteNonQuery();
+                    db.Command("update customer set balance=balance+? where customername=?", quantity * rate, cboCustomer.Text).ExecuteNonQuery();
                 }
                 MessageBox.Show("Saved Successfully");
                 txtQuantity.Text = "";
