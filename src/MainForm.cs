@@ -66,6 +66,21 @@ namespace DalroTix
         }
 
         /// <summary>
+        /// Mono registers the shortcut keys of drop-down items only, so a key equal to a top-level
+        /// item's ShortcutKeys clicks that item here, as the framework would.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            foreach (ToolStripMenuItem item in menuStrip1.Items)
+                if (item.ShortcutKeys == keyData && !item.HasDropDownItems)
+                {
+                    item.PerformClick();
+                    return true;
+                }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
         /// Every menu item and bubble button below uses the same single-instance pattern as the
         /// voucher-type screen. Each screen has one field, created on first use and cleared by its
         /// own FormClosed handler.

@@ -84,7 +84,7 @@ namespace DalroTix
             this.txtRate.Name = "txtRate";
             this.txtRate.TabIndex = 4;
             this.txtRate.TextChanged += new System.EventHandler(this.txtQuantity_TextChanged);
-            this.txtRate.KeyPress += new KeyPressEventHandler(this.txtQuantity_KeyPress);
+            this.txtRate.KeyPress += new KeyPressEventHandler(this.txtRate_KeyPress);
             this.labelX6.Location = new Point(34, 177);
             this.labelX6.Name = "labelX6";
             this.labelX6.Text = "Amount";

@@ -66,6 +66,11 @@ namespace DalroTix
             e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
         }
 
+        private void txtRate_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8 && (e.KeyChar != '.' || txtRate.Text.Contains("."));
+        }
+
         private void btnExit_Click(object sender, EventArgs e)
         {
             this.Close();

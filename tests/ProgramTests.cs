@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -25,6 +27,18 @@ namespace DalroTix.Tests
             Assert.Single(App.Main.MdiChildren, f => f is frmSupplierPayment);
             Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), App.Find<Control>(form, "datePayment").Text);
             form.Close();
+        }
+
+        [Fact]
+        public void TopLevelShortcutKeyPressedInsideAScreenOpensItsScreenOnce()
+        {
+            frmPurchase purchase = App.Open<frmPurchase>("purchaseToolStripMenuItem");
+            MethodInfo processCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int press = 0; press < 2; press++)
+                Assert.True((bool)processCmdKey.Invoke(App.Find<TextBoxX>(purchase, "txtRate"), new object[] { new Message(), Keys.Alt | Keys.C }));
+            Assert.Single(App.Main.MdiChildren, f => f is frmCustomer);
+            App.Main.MdiChildren.OfType<frmCustomer>().Single().Close();
+            purchase.Close();
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -28,6 +29,18 @@ namespace DalroTix.Tests
         static void Type(Form form, string box, string text)
         {
             App.Find<TextBoxX>(form, box).Text = text;
+        }
+
+        /// <summary>Types the text into the box key by key, as the box's KeyPress filter lets it.</summary>
+        static void TypeKeys(Form form, string box, string keys)
+        {
+            TextBoxX text = App.Find<TextBoxX>(form, box);
+            foreach (char key in keys)
+            {
+                KeyPressEventArgs press = new KeyPressEventArgs(key);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(text, new object[] { press });
+                if (!press.Handled) text.AppendText(key.ToString());
+            }
         }
 
         static List<string> Press(Form form, string button)
@@ -59,16 +72,17 @@ namespace DalroTix.Tests
             Type(form, "txtRate", "98");
             Assert.Equal("4900.00", App.Find<LabelX>(form, "lblAmount").Text);
             Assert.Equal(new[] { "Saved Successfully" }, Press(form, "btnSave"));
-            Type(form, "txtQuantity", "20");
-            Type(form, "txtRate", "49");
+            TypeKeys(form, "txtQuantity", "2.0");
+            TypeKeys(form, "txtRate", "48.5");
+            Assert.Equal("970.00", App.Find<LabelX>(form, "lblAmount").Text);
             Assert.Equal(new[] { "Saved Successfully" }, Press(form, "btnSave"));
             form.Close();
             Assert.Equal(2L, Value("select count(*) from purchase where suppliercompany = 'C9 Shop' and voucharname = 'C9 V10' and transactiondate = '2001-09-01'"));
-            Assert.Equal(5880.0, Value("select balance from supplier where suppliercompany = 'C9 Shop'"));
+            Assert.Equal(5870.0, Value("select balance from supplier where suppliercompany = 'C9 Shop'"));
             frmSupplierPayment payment = App.Open<frmSupplierPayment>("paymentToSupplierToolStripMenuItem");
             App.Find<ComboBoxEx>(payment, "cboSupplierCmp").Text = "C9 Shop";
             Pick(payment, "cboSupplierCmp", "C9 Shop");
-            Assert.Equal("5880.00", App.Find<LabelX>(payment, "labelX6").Text);
+            Assert.Equal("5870.00", App.Find<LabelX>(payment, "labelX6").Text);
             payment.Close();
         }
 
