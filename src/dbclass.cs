@@ -57,7 +57,7 @@ namespace DalroTix
             cmd.CommandText = sql;
             try
             {
-                maxvalue = Convert.ToInt16(cmd.ExecuteScalar());
+                maxvalue = Convert.ToInt32(cmd.ExecuteScalar());
                 return maxvalue;
             }
             catch (Exception ex)
@@ -174,10 +174,10 @@ namespace DalroTix
 
                 string sql = "update nonoptable set photo=@photo  where id=@id";
                 OleDbParameter[] oledbpara = new OleDbParameter[2];
-                oledbpara[0] = new OleDbParameter("ID", OleDbType.Integer, 4, "id");
-                oledbpara[1] = new OleDbParameter("photo", OleDbType.Binary, content1.Length, "photo");
-                oledbpara[0].Value = id;
-                oledbpara[1].Value = content1;
+                oledbpara[0] = new OleDbParameter("photo", OleDbType.Binary, content1.Length, "photo");
+                oledbpara[1] = new OleDbParameter("ID", OleDbType.Integer, 4, "id");
+                oledbpara[0].Value = content1;
+                oledbpara[1].Value = id;
                 cmd = new OleDbCommand();
                 cmd.Parameters.AddRange(oledbpara);
                 cmd.Connection = OleDbCon;
@@ -199,10 +199,10 @@ namespace DalroTix
                 string sql = "update nonoptable set thumb=@thumb  where id=@id";
 
                 OleDbParameter[] oledbpara = new OleDbParameter[2];
-                oledbpara[0] = new OleDbParameter("ID", OleDbType.Integer, 4, "id");
-                oledbpara[1] = new OleDbParameter("thumb", OleDbType.Binary, content1.Length, "thumb");
-                oledbpara[0].Value = id;
-                oledbpara[1].Value = content1;
+                oledbpara[0] = new OleDbParameter("thumb", OleDbType.Binary, content1.Length, "thumb");
+                oledbpara[1] = new OleDbParameter("ID", OleDbType.Integer, 4, "id");
+                oledbpara[0].Value = content1;
+                oledbpara[1].Value = id;
                 cmd = new OleDbCommand();
                 cmd.Parameters.AddRange(oledbpara);
                 cmd.Connection = OleDbCon;

@@ -82,7 +82,7 @@ namespace DalroTix
                  date = Convert.ToDateTime(datePayment.Text, obj);
                  // The insert takes the date as a month-first literal, not as a parameter.
                  string strDate = string.Format("{0:MM/dd/yyyy}", date); 
-                 if (txtPaidAmount.Text.Trim().Length > 0 && txtRemark.Text.Trim().Length > 0 && cboSupplierCmp.Text.Trim().Length > 0)
+                 if (txtPaidAmount.Text.Trim().Length > 0 && txtRemark.Text.Trim().Length > 0 && cboSupplierCmp.Text.Trim().Length > 0 && Convert.ToDecimal(txtPaidAmount.Text) <= Convert.ToDecimal(labelX6.Text))
                  {
                      // OLE DB binds "?" by position, so the AddWithValue calls must follow the
                      // placeholder order; their names are ignored.

@@ -42,8 +42,10 @@ namespace DalroTix.Tests
         [Fact]
         public void CustomersGetTheNextIdsAndAZeroBalance()
         {
+            App.Sql("insert into customer values (40000, 'Big Id', '', '', '', 0)");
             var form = App.Open<frmCustomer>("customerToolStripMenuItem");
             int max = new dbclass().returnMax("customerid", "customer");
+            Assert.Equal(40000, max);
             Assert.Equal(new[] { "Saved Successfully" }, Save(form, "txtCustomerName", "B2 Asha", "txtAddress", "2 Hill Rd", "txtCity", "Nashik", "txtMobile", "9700000001"));
             Assert.Equal(new[] { "Saved Successfully" }, Save(form, "txtCustomerName", "B2 Vijay", "txtMobile", "9700000002"));
             form.Close();

@@ -19,6 +19,18 @@ namespace DalroTix.Tests
         }
 
         [Fact]
+        public void PhotoAndThumbAreStoredInTheRowOfTheirId()
+        {
+            dbclass db = new dbclass();
+            db.executeCommand("create temp table nonoptable (id integer, photo bytea, thumb bytea); insert into nonoptable (id) values (7), (8)");
+            Assert.Equal("Successfully", db.insertphoto(7, new byte[] { 1, 2 }));
+            Assert.Equal("Successfully", db.insertthumb(7, new byte[] { 3 }));
+            DataTable row = db.getRecord("select photo, thumb from nonoptable order by id");
+            db.executeCommand("drop table nonoptable");
+            Assert.Equal(new object[] { new byte[] { 1, 2 }, new byte[] { 3 }, DBNull.Value, DBNull.Value }, row.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+        }
+
+        [Fact]
         public void BubbleButtonOpensTheSameScreenAsItsMenuItem()
         {
             App.Find<Button>(App.Main, "bubbleBarTab1").PerformClick();
@@ -55,7 +67,7 @@ namespace DalroTix.Tests
         }
 
         [Fact]
-        public void PaymentIsStoredWithTheDateBoxDateAndLowersThePending_QuotedMarkersStayText()
+        public void PaymentIsStoredWithTheDateBoxDateAndLowersThePendingWhichCapsTheNext_QuotedMarkersStayText()
         {
             App.Sql("insert into supplier values (1, 'Pay ? @Shop''s', 'A', 'B', 'C', '1', 5000);" +
                 "insert into purchase (suppliercompany, amount) values ('Pay ? @Shop''s', 3000), ('Pay ? @Shop''s', 2000);" +
@@ -72,6 +84,10 @@ namespace DalroTix.Tests
             DataTable row = new dbclass().getRecord("select paymentdate, balance from supplierpayment join supplier using (suppliercompany) where remark = 'cash'");
             Assert.Equal(DateTime.Today, row.Rows[0][0]);
             Assert.Equal(4200.0, row.Rows[0][1]);
+            App.Find<TextBoxX>(form, "txtPaidAmount").Text = "3001";
+            App.Find<TextBoxX>(form, "txtRemark").Text = "over";
+            Assert.Equal(new[] { "Please Enter Proper Value" }, App.Messages(App.Find<ButtonX>(form, "btnPaid").PerformClick));
+            Assert.Equal("3000.00", App.Find<LabelX>(form, "labelX6").Text);
             form.Close();
         }
     }
