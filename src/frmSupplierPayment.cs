@@ -75,11 +75,10 @@ namespace DalroTix
          {
              try
              {
-                 string[] cult = new string[] { "hi-IN" };
-                 System.Globalization.CultureInfo obj = new System.Globalization.CultureInfo(cult[0].ToString());
+                 System.Globalization.CultureInfo dayFirst = new System.Globalization.CultureInfo("hi-IN");
                  DateTime date;
                  // The picker shows dd/MM/yyyy, so the text is parsed with a day-first culture.
-                 date = Convert.ToDateTime(datePayment.Text, obj);
+                 date = Convert.ToDateTime(datePayment.Text, dayFirst);
                  // The insert takes the date as a month-first literal, not as a parameter.
                  string strDate = string.Format("{0:MM/dd/yyyy}", date); 
                  if (txtPaidAmount.Text.Trim().Length > 0 && txtRemark.Text.Trim().Length > 0 && cboSupplierCmp.Text.Trim().Length > 0 && Convert.ToDecimal(txtPaidAmount.Text) <= Convert.ToDecimal(labelX6.Text))
