@@ -81,7 +81,7 @@ namespace DalroTix
 
         private void txtPaidAmount_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void btnExit_Click(object sender, EventArgs e)

@@ -63,12 +63,12 @@ namespace DalroTix
 
         private void txtQuantity_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void txtRate_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8 && (e.KeyChar != '.' || txtRate.Text.Contains("."));
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && (e.KeyChar != '.' || txtRate.Text.Contains("."));
         }
 
         private void btnExit_Click(object sender, EventArgs e)

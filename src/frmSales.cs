@@ -73,7 +73,7 @@ namespace DalroTix
 
         private void txtQuantity_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void btnExit_Click(object sender, EventArgs e)

@@ -137,9 +137,9 @@ namespace DalroTix
 
          private void txtPaidAmount_KeyPress(object sender, KeyPressEventArgs e)
          {
-             // Only digits and backspace (8) get through, so amounts are whole numbers without
+             // Only digits and backspace get through, so amounts are whole numbers without
              // sign or decimal point.
-             if (!(char.IsDigit(e.KeyChar)) && !(Convert.ToInt32(e.KeyChar) == 8))
+             if (!(char.IsDigit(e.KeyChar)) && !(e.KeyChar == (char)Keys.Back))
              {
                  e.Handled = true;
              }
