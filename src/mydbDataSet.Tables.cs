@@ -4,7 +4,7 @@ namespace DalroTix {
     
     /// <summary>
     /// The typed tables that the row classes in mydbDataSet.cs read their columns from. Only the
-    /// table that a job fills, viewPurchaseTransaction, stands on the dataset itself.
+    /// table that a screen fills, viewPurchaseTransaction, stands on the dataset itself.
     /// </summary>
     public partial class mydbDataSet : global::System.Data.DataSet {
         
