@@ -262,7 +262,6 @@ namespace DalroTix
             {
 
                 string sql = "INSERT INTO  expenses(headname,personcompany,tdate,amount,remark) values(@headname,@personcompany,@tdate,@amount,@remark)";
-                string id = (returnMax("ID", "Staff") + 1).ToString();
                 OleDbParameter[] oledbpara = new OleDbParameter[5];
                 oledbpara[0] = new OleDbParameter("headname", headname);
                 oledbpara[1] = new OleDbParameter("personcompany", personcompany);
@@ -349,7 +348,6 @@ namespace DalroTix
             {
 
                 string sql = "INSERT INTO  camp(campdate,organizer,remark)values(@campdate,@organizer,@remark)";
-                string id = (returnMax("ID", "Staff") + 1).ToString();
                 OleDbParameter[] oledbpara = new OleDbParameter[3];
                 oledbpara[0] = new OleDbParameter("campdate", campdate);
                 oledbpara[1] = new OleDbParameter("organizer", organizer);
@@ -553,7 +551,6 @@ namespace DalroTix
                 string sql = "INSERT INTO  nonOprative(patientname, checkupdate ,address,  contactno,  diagnosis,  advoice, travelcharges, foodcharges,  othercharges, remark) values(@patientname,@checkupdate ,@address, @contactno, @diagnosis, @advoice,@travelcharges,@foodcharges, @othercharges,@remark)";
 
                 OleDbParameter[] oledbpara = new OleDbParameter[10];
-                string id = (returnMax("ID", "Staff") + 1).ToString();
                 oledbpara[0] = new OleDbParameter("patientname", patientname);
                 oledbpara[1] = new OleDbParameter("checkupdate", checkupdate);
                 oledbpara[2] = new OleDbParameter("address", address);
