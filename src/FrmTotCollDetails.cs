@@ -7,7 +7,7 @@ namespace DalroTix
 {
     public partial class FrmTotCollDetails : Form
     {
-        OleDbCommand cmd = new OleDbCommand();
+        dbclass db = new dbclass();
 
         public FrmTotCollDetails()
         {
@@ -24,14 +24,10 @@ namespace DalroTix
         {
             try
             {
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = "select 'Cash Sale' as \"Kind\", voucharname as \"Name\", amount as \"Amount\" from sale where status='Cash' and transactiondate=?" +
-                    " union all select 'Customer Payment', customername, amount from customerpayment where paymentdate=?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@transactiondate", dateCollection.Value.Date);
-                cmd.Parameters.AddWithValue("@paymentdate", dateCollection.Value.Date);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command("select 'Cash Sale' as \"Kind\", voucharname as \"Name\", amount as \"Amount\" from sale where status='Cash' and transactiondate=?" +
+                    " union all select 'Customer Payment', customername, amount from customerpayment where paymentdate=?",
+                    dateCollection.Value.Date, dateCollection.Value.Date)).Fill(dt);
                 dgvCollection.DataSource = dt;
             }
             catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }

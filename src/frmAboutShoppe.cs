@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.OleDb;
 
 namespace DalroTix
 {
     public partial class frmAboutShoppe : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
         DataTable dt = new DataTable();
 
         public frmAboutShoppe()
@@ -44,16 +42,10 @@ namespace DalroTix
                     return;
                 }
                 dt = db.getRecord("select count(*) from shoppe");
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = Convert.ToInt32(dt.Rows[0][0]) > 0
+                db.Command(Convert.ToInt32(dt.Rows[0][0]) > 0
                     ? "update shoppe set shoppename=?, address=?, city=?, mobile=?"
-                    : "insert into shoppe(shoppename,address,city,mobile) values(?,?,?,?)";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@shoppename", txtShopName.Text.Trim());
-                cmd.Parameters.AddWithValue("@address", txtAddress.Text.Trim());
-                cmd.Parameters.AddWithValue("@city", txtCity.Text.Trim());
-                cmd.Parameters.AddWithValue("@mobile", txtMobile.Text.Trim());
-                cmd.ExecuteNonQuery();
+                    : "insert into shoppe(shoppename,address,city,mobile) values(?,?,?,?)",
+                    txtShopName.Text.Trim(), txtAddress.Text.Trim(), txtCity.Text.Trim(), txtMobile.Text.Trim()).ExecuteNonQuery();
                 MessageBox.Show("Saved Successfully");
             }
             catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }

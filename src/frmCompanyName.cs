@@ -1,18 +1,15 @@
 using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace DalroTix
 {
     public partial class frmCompanyName : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmCompanyName()
         {
             InitializeComponent();
-            cmd.Connection = dbclass.OleDbCon;
         }
 
         private void frmCompanyName_Load(object sender, EventArgs e)
@@ -31,11 +28,7 @@ namespace DalroTix
             {
                 string name = txtCompanyName.Text.Trim();
                 if (name.Length == 0) { MessageBox.Show("Please Enter Proper Value"); return; }
-                cmd.CommandText = "insert into companyname(companyname) select ? where not exists (select 1 from companyname where companyname=?)";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@companyname", name);
-                cmd.Parameters.AddWithValue("@companyname", name);
-                if (cmd.ExecuteNonQuery() == 0) { MessageBox.Show("Service Provider Already Exists"); return; }
+                if (db.Command("insert into companyname(companyname) select ? where not exists (select 1 from companyname where companyname=?)", name, name).ExecuteNonQuery() == 0) { MessageBox.Show("Service Provider Already Exists"); return; }
                 MessageBox.Show("Saved Successfully");
                 txtCompanyName.Text = "";
                 txtCompanyName.Focus();

@@ -8,12 +8,10 @@ namespace DalroTix
     public partial class frmCompanyVouchar : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmCompanyVouchar()
         {
             InitializeComponent();
-            cmd.Connection = dbclass.OleDbCon;
         }
 
         private void frmCompanyVouchar_Load(object sender, EventArgs e)
@@ -33,11 +31,8 @@ namespace DalroTix
         {
             try
             {
-                cmd.CommandText = "select vouchartypes from vouchartype where companyname=?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@companyname", cboCompanyName.Text);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command("select vouchartypes from vouchartype where companyname=?", cboCompanyName.Text)).Fill(dt);
                 cboVoucharType.DataSource = dt;
             }
             catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
@@ -49,14 +44,8 @@ namespace DalroTix
             {
                 string name = txtVoucharName.Text.Trim();
                 if (name.Length == 0 || cboCompanyName.Text.Length == 0 || cboVoucharType.Text.Length == 0) { MessageBox.Show("Please Enter Proper Value"); return; }
-                cmd.CommandText = "insert into voucharcompanyname(voucharname,companyname,vouchartypes) select ?,?,? where not exists (select 1 from voucharcompanyname where voucharname=? and companyname=?)";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@voucharname", name);
-                cmd.Parameters.AddWithValue("@companyname", cboCompanyName.Text);
-                cmd.Parameters.AddWithValue("@vouchartypes", cboVoucharType.Text);
-                cmd.Parameters.AddWithValue("@voucharname", name);
-                cmd.Parameters.AddWithValue("@companyname", cboCompanyName.Text);
-                if (cmd.ExecuteNonQuery() == 0) { MessageBox.Show("Voucher Already Exists"); return; }
+                if (db.Command("insert into voucharcompanyname(voucharname,companyname,vouchartypes) select ?,?,? where not exists (select 1 from voucharcompanyname where voucharname=? and companyname=?)",
+                    name, cboCompanyName.Text, cboVoucharType.Text, name, cboCompanyName.Text).ExecuteNonQuery() == 0) { MessageBox.Show("Voucher Already Exists"); return; }
                 MessageBox.Show("Saved Successfully");
                 txtVoucharName.Text = "";
                 txtVoucharName.Focus();

@@ -8,7 +8,6 @@ namespace DalroTix
     public partial class frmCustomer : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmCustomer()
         {
@@ -35,25 +34,15 @@ namespace DalroTix
                     MessageBox.Show("Please Enter Proper Mobile Number");
                     return;
                 }
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = "select customerid from customer where customername=?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@customername", name);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command("select customerid from customer where customername=?", name)).Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show("Customer Already Exists");
                     return;
                 }
-                cmd.CommandText = "insert into customer(customerid,customername,address,city,mobile,balance) values(?,?,?,?,?,0)";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@customerid", db.returnMax("customerid", "customer") + 1);
-                cmd.Parameters.AddWithValue("@customername", name);
-                cmd.Parameters.AddWithValue("@address", txtAddress.Text);
-                cmd.Parameters.AddWithValue("@city", txtCity.Text);
-                cmd.Parameters.AddWithValue("@mobile", txtMobile.Text.Trim());
-                cmd.ExecuteNonQuery();
+                db.Command("insert into customer(customerid,customername,address,city,mobile,balance) values(?,?,?,?,?,0)",
+                    db.returnMax("customerid", "customer") + 1, name, txtAddress.Text, txtCity.Text, txtMobile.Text.Trim()).ExecuteNonQuery();
                 MessageBox.Show("Saved Successfully");
                 txtCustomerName.Text = txtAddress.Text = txtCity.Text = txtMobile.Text = "";
                 txtCustomerName.Focus();

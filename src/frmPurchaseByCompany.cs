@@ -8,7 +8,6 @@ namespace DalroTix
     public partial class frmPurchaseByCompany : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmPurchaseByCompany()
         {
@@ -35,12 +34,8 @@ namespace DalroTix
         {
             try
             {
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = Query;
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@companyname", cboCompany.Text);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command(Query, cboCompany.Text)).Fill(dt);
                 dataGridView1.DataSource = dt;
                 dataGridView1.Columns["Date"].DefaultCellStyle.Format = "dd/MM/yyyy";
                 object total = dt.Compute("sum(Amount)", "");

@@ -8,7 +8,6 @@ namespace DalroTix
     public partial class frmPurchaseByShop : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
         DataTable dt = new DataTable();
 
         public frmPurchaseByShop()
@@ -34,11 +33,7 @@ namespace DalroTix
             {
                 string shop = cboSupplierCmp.Text;
                 mydbDataSet ds = new mydbDataSet();
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = "select suppliercompany, transactiondate, billamount, paidamount from viewpurchasetransaction where suppliercompany=? order by transactiondate";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@suppliercompany", shop);
-                new OleDbDataAdapter(cmd).Fill(ds.viewPurchaseTransaction);
+                new OleDbDataAdapter(db.Command("select suppliercompany, transactiondate, billamount, paidamount from viewpurchasetransaction where suppliercompany=? order by transactiondate", shop)).Fill(ds.viewPurchaseTransaction);
                 crystalPurchaseByShop rpt = new crystalPurchaseByShop();
                 rpt.SetDataSource(ds);
                 rpt.SetParameterValue("ShoppeName", shop);

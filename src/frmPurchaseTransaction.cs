@@ -8,7 +8,6 @@ namespace DalroTix
     public partial class frmPurchaseTransaction : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmPurchaseTransaction()
         {
@@ -41,12 +40,8 @@ namespace DalroTix
         {
             try
             {
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = Query;
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@name", cboName.Text);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command(Query, cboName.Text)).Fill(dt);
                 dgvTransaction.DataSource = dt;
                 dgvTransaction.Columns["Date"].DefaultCellStyle.Format = "dd/MM/yyyy";
                 decimal pending = 0;

@@ -8,7 +8,6 @@ namespace DalroTix
     public partial class frmSupplier : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmSupplier()
         {
@@ -35,26 +34,15 @@ namespace DalroTix
                     MessageBox.Show("Please Enter Proper Mobile Number");
                     return;
                 }
-                cmd.Connection = dbclass.OleDbCon;
-                cmd.CommandText = "select supplierid from supplier where suppliercompany=?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@suppliercompany", name);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command("select supplierid from supplier where suppliercompany=?", name)).Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show("Supplier Already Exists");
                     return;
                 }
-                cmd.CommandText = "insert into supplier(supplierid,suppliercompany,contactperson,address,city,mobile,balance) values(?,?,?,?,?,?,0)";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@supplierid", db.returnMax("supplierid", "supplier") + 1);
-                cmd.Parameters.AddWithValue("@suppliercompany", name);
-                cmd.Parameters.AddWithValue("@contactperson", txtContactPerson.Text);
-                cmd.Parameters.AddWithValue("@address", txtAddress.Text);
-                cmd.Parameters.AddWithValue("@city", txtCity.Text);
-                cmd.Parameters.AddWithValue("@mobile", txtMobile.Text.Trim());
-                cmd.ExecuteNonQuery();
+                db.Command("insert into supplier(supplierid,suppliercompany,contactperson,address,city,mobile,balance) values(?,?,?,?,?,?,0)",
+                    db.returnMax("supplierid", "supplier") + 1, name, txtContactPerson.Text, txtAddress.Text, txtCity.Text, txtMobile.Text.Trim()).ExecuteNonQuery();
                 MessageBox.Show("Saved Successfully");
                 txtSupplierCmp.Text = txtContactPerson.Text = txtAddress.Text = txtCity.Text = txtMobile.Text = "";
                 txtSupplierCmp.Focus();

@@ -7,7 +7,7 @@ namespace DalroTix
 {
     public partial class frmTotalCollection : Form
     {
-        OleDbCommand cmd = new OleDbCommand();
+        dbclass db = new dbclass();
 
         public frmTotalCollection()
         {
@@ -35,12 +35,8 @@ namespace DalroTix
         /// <summary>The sum the query gives for the chosen day; no rows count as zero.</summary>
         decimal Sum(string qrystr)
         {
-            cmd.Connection = dbclass.OleDbCon;
-            cmd.CommandText = qrystr;
-            cmd.Parameters.Clear();
-            cmd.Parameters.AddWithValue("@date", dateCollection.Value.Date);
             DataTable dt = new DataTable();
-            new OleDbDataAdapter(cmd).Fill(dt);
+            new OleDbDataAdapter(db.Command(qrystr, dateCollection.Value.Date)).Fill(dt);
             return dt.Rows[0][0].ToString() == "" ? 0 : Convert.ToDecimal(dt.Rows[0][0]);
         }
 

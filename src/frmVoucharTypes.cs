@@ -8,12 +8,10 @@ namespace DalroTix
     public partial class frmVoucharTypes : Form
     {
         dbclass db = new dbclass();
-        OleDbCommand cmd = new OleDbCommand();
 
         public frmVoucharTypes()
         {
             InitializeComponent();
-            cmd.Connection = dbclass.OleDbCon;
         }
 
         private void frmVoucharTypes_Load(object sender, EventArgs e)
@@ -32,11 +30,8 @@ namespace DalroTix
         {
             try
             {
-                cmd.CommandText = "select vouchartypes as \"Voucher Type\" from vouchartype where companyname=?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@companyname", cboCompanyName.Text);
                 DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
+                new OleDbDataAdapter(db.Command("select vouchartypes as \"Voucher Type\" from vouchartype where companyname=?", cboCompanyName.Text)).Fill(dt);
                 dataGridView1.DataSource = dt;
             }
             catch (Exception ex) { MessageBox.Show("Error:" + ex.Message); }
@@ -48,11 +43,7 @@ namespace DalroTix
             {
                 string type = txtVoucharType.Text.Trim();
                 if (type.Length == 0 || cboCompanyName.Text.Length == 0) { MessageBox.Show("Please Enter Proper Value"); return; }
-                cmd.CommandText = "select count(*) from vouchartype where vouchartypes=? and companyname=?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("@vouchartypes", type);
-                cmd.Parameters.AddWithValue("@companyname", cboCompanyName.Text);
-                if (Convert.ToInt32(cmd.ExecuteScalar()) > 0) { MessageBox.Show("Voucher Type Already Exists"); return; }
+                if (Convert.ToInt32(db.Command("select count(*) from vouchartype where vouchartypes=? and companyname=?", type, cboCompanyName.Text).ExecuteScalar()) > 0) { MessageBox.Show("Voucher Type Already Exists"); return; }
                 string result = db.insertVoucharType(type, cboCompanyName.Text);
                 if (result != "Successfully") { MessageBox.Show("Error:" + result); return; }
                 MessageBox.Show("Saved Successfully");
