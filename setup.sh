@@ -11,5 +11,9 @@ if [ -n "$missing" ]; then
     $as_root apt-get update -q
     DEBIAN_FRONTEND=noninteractive $as_root apt-get install -y -q $missing
 fi
-pg_lsclusters -h | grep -q online || $as_root pg_ctlcluster 15 main start
+# A cluster that is down holds no socket; a lock file left from a copied machine would stop the start.
+if ! pg_lsclusters -h | grep -q online; then
+    $as_root rm -f /var/run/postgresql/.s.PGSQL.5432.lock
+    $as_root pg_ctlcluster 15 main start
+fi
 psql -d postgres -c "" >/dev/null 2>&1 || $as_root su postgres -c "createuser --superuser $(whoami)"
